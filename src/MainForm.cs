@@ -62,8 +62,7 @@ namespace MSIAssistant
 			{
 				// The COM object is created on every call, but only the first one is kept in
 				// _installer.
-				var installerType = Type.GetTypeFromProgID("WindowsInstaller.Installer");
-				var installerObject = Activator.CreateInstance(installerType);
+				var installerObject = Microsoft.VisualBasic.Interaction.CreateObject("WindowsInstaller.Installer");
 
 				if (_installer == null)
 				{
@@ -212,6 +211,74 @@ namespace MSIAssistant
 		}
 
 		/// <summary>
+		/// Sets the Property row to the value, inserting it when it is missing, and commits.
+		/// Errors are let through to UpdateMSI.
+		/// </summary>
+		private void UpdatePropertyTable(string name, string value)
+		{
+			var parameters = _installer.CreateRecord(1);
+			parameters[1] = name;
+			var view = _msiDatabase.OpenView("SELECT `Value` FROM `Property` WHERE `Property` = ?");
+
+			view.Execute(parameters);
+
+			var sql = view.Fetch() != null
+				? "UPDATE `Property` SET `Value` = ? WHERE `Property` = ?"
+				: "INSERT INTO `Property` (`Value`, `Property`) VALUES (?, ?)";
+			var values = _installer.CreateRecord(2);
+			values[1] = value;
+			values[2] = name;
+
+			_msiDatabase.OpenView(sql).Execute(values);
+			_msiDatabase.Commit();
+		}
+
+		/// <summary>
+		/// Sets the HKEY_LOCAL_MACHINE value under the key in the Registry table, updating the row
+		/// with that Key and Name or inserting one into the main feature's first component, and
+		/// commits. Errors are let through to UpdateMSI.
+		/// </summary>
+		private void UpdateAdminSettingsRegistryTable(string name, string value, string key)
+		{
+			var parameters = _installer.CreateRecord(2);
+			parameters[1] = key;
+			parameters[2] = name;
+			var view = _msiDatabase.OpenView("SELECT `Registry` FROM `Registry` WHERE `Key` = ? AND `Name` = ?");
+
+			view.Execute(parameters);
+
+			if (view.Fetch() != null)
+			{
+				var values = _installer.CreateRecord(3);
+				values[1] = value;
+				values[2] = key;
+				values[3] = name;
+
+				_msiDatabase.OpenView("UPDATE `Registry` SET `Value` = ? WHERE `Key` = ? AND `Name` = ?").Execute(values);
+			}
+			else
+			{
+				var feature = _installer.CreateRecord(1);
+				feature[1] = "Citavi";
+				var componentView = _msiDatabase.OpenView("SELECT `Component_` FROM `FeatureComponents` WHERE `Feature_` = ?");
+
+				componentView.Execute(feature);
+
+				var keyParts = key.TrimEnd('\\').Split('\\');
+				var row = _installer.CreateRecord(5);
+				row[1] = keyParts[keyParts.Length - 1] + "_" + name;
+				row[2] = key;
+				row[3] = name;
+				row[4] = value;
+				row[5] = componentView.Fetch()[1];
+
+				_msiDatabase.OpenView("INSERT INTO `Registry` (`Registry`, `Root`, `Key`, `Name`, `Value`, `Component_`) VALUES (?, 2, ?, ?, ?, ?)").Execute(row);
+			}
+
+			_msiDatabase.Commit();
+		}
+
+		/// <summary>
 		/// Deletes the named Shortcut row and commits. Any failure, including a missing row or
 		/// table, is swallowed.
 		/// </summary>
@@ -221,7 +288,7 @@ namespace MSIAssistant
 			{
 				var deleteShortcutSql = "DELETE FROM `Shortcut` WHERE `Shortcut` = ?";
 				var parameters = _installer.CreateRecord(1);
-				parameters.set_StringData(1, name);
+				parameters[1] = name;
 
 				_msiDatabase.OpenView(deleteShortcutSql).Execute(parameters);
 				_msiDatabase.Commit();
@@ -243,7 +310,7 @@ namespace MSIAssistant
 				var selectProperySql = "SELECT * FROM `Property` WHERE `Property` = ?";
 				var deleteProperySql = "DELETE FROM `Property` WHERE `Property` = ?";
 				var parameters = _installer.CreateRecord(1);
-				parameters.set_StringData(1, propName);
+				parameters[1] = propName;
 				var view = _msiDatabase.OpenView(selectProperySql);
 
 				view.Execute(parameters);

@@ -60,6 +60,7 @@ namespace MSIAssistant
             this.proxySettingsButton = new System.Windows.Forms.Button();
             this.defaultAttachmentsFolderLabel = new System.Windows.Forms.Label();
             this.defaultAttachmentsFolderTextBox = new System.Windows.Forms.TextBox();
+            this.defaultAttachmentsFolderButton = new System.Windows.Forms.Button();
             this.ultraTabSharedControlsPage1 = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
             this.ultraTabPageControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.label6 = new System.Windows.Forms.Label();
@@ -261,6 +262,7 @@ namespace MSIAssistant
             this.ultraTabPageControl3.Controls.Add(this.disableAiFeatures);
             this.ultraTabPageControl3.Controls.Add(this.label1);
             this.ultraTabPageControl3.Controls.Add(this.defaultAttachmentsFolderTextBox);
+            this.ultraTabPageControl3.Controls.Add(this.defaultAttachmentsFolderButton);
             this.ultraTabPageControl3.Controls.Add(this.disableAutoCheckForLiveUpdateCheckBox);
             this.ultraTabPageControl3.Controls.Add(this.defaultAttachmentsFolderLabel);
             this.ultraTabPageControl3.Controls.Add(this.disableBackupCheckBox);
@@ -297,8 +299,19 @@ namespace MSIAssistant
             | System.Windows.Forms.AnchorStyles.Right)));
             this.defaultAttachmentsFolderTextBox.Location = new System.Drawing.Point(239, 409);
             this.defaultAttachmentsFolderTextBox.Name = "defaultAttachmentsFolderTextBox";
-            this.defaultAttachmentsFolderTextBox.Size = new System.Drawing.Size(358, 23);
+            this.defaultAttachmentsFolderTextBox.Size = new System.Drawing.Size(320, 23);
             this.defaultAttachmentsFolderTextBox.TabIndex = 14;
+            // 
+            // defaultAttachmentsFolderButton
+            // 
+            this.defaultAttachmentsFolderButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.defaultAttachmentsFolderButton.Location = new System.Drawing.Point(565, 409);
+            this.defaultAttachmentsFolderButton.Name = "defaultAttachmentsFolderButton";
+            this.defaultAttachmentsFolderButton.Size = new System.Drawing.Size(29, 23);
+            this.defaultAttachmentsFolderButton.TabIndex = 26;
+            this.defaultAttachmentsFolderButton.Text = "...";
+            this.defaultAttachmentsFolderButton.UseVisualStyleBackColor = true;
+            this.defaultAttachmentsFolderButton.Click += new System.EventHandler(this.defaultAttachmentsFolderButton_Click);
             // 
             // disableAutoCheckForLiveUpdateCheckBox
             // 
@@ -614,7 +627,7 @@ namespace MSIAssistant
             this.Controls.Add(this.cancelButton);
             this.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
-            this.Icon = global::MSIAssistant.Properties.Resources.CitaviIcon;
+            this.Icon = global::MSIAssistant.Properties.Resources.GarvetroIcon;
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "MSI Assistant 2025.03.05";
@@ -670,6 +683,7 @@ namespace MSIAssistant
         private System.Windows.Forms.Button proxySettingsButton;
         private System.Windows.Forms.Label defaultAttachmentsFolderLabel;
         private System.Windows.Forms.TextBox defaultAttachmentsFolderTextBox;
+        private System.Windows.Forms.Button defaultAttachmentsFolderButton;
         /// <summary>
         /// Tabs[0..2] map to ultraTabPageControl1..3. The Back and Next handlers rely on this
         /// order.
