@@ -37,7 +37,7 @@ namespace MSIAssistant.Tests
                 wizard.Get<CheckBox>("disableProxyConfigurationCheckBox").Checked = true;
                 wizard.Get<ComboBox>("deleteUserSettingsOnShotdownComboBox").SelectedItem = "Never";
                 wizard.Get<ComboBox>("defaultUserSettingsFilesFolderComboBox").SelectedItem = "CitaviUserData";
-                wizard.Get<TextBox>("dbServerConnectionStringTextBox").Text = "Server=db;Database=citavi";
+                wizard.Get<TextBox>("dbServerConnectionStringTextBox").Text = "Server=db;Database=policy";
 
                 UpdateLocalRegistry(wizard);
 
@@ -49,7 +49,7 @@ namespace MSIAssistant.Tests
                     Assert.Equal(0, key.GetValue("DisableCeip"));
                     Assert.Equal(2, key.GetValue("DeleteUserSettingsOnShutdown"));
                     Assert.Equal("CitaviUserData", key.GetValue("SettingsCacheFolder"));
-                    Assert.Equal("Server=db;Database=citavi", key.GetValue("DbServerConnectionString"));
+                    Assert.Equal("Server=db;Database=policy", key.GetValue("DbServerConnectionString"));
                     Assert.Equal(RegistryValueKind.String, key.GetValueKind("DbServerConnectionString"));
                     Assert.NotNull(key.OpenSubKey("WebProxy"));
                 }

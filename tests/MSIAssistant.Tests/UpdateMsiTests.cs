@@ -48,7 +48,7 @@ namespace MSIAssistant.Tests
             Assert.Contains("ADDLOCAL\tCitavi,ChromePicker,EdgePicker,", properties);
             Assert.Contains("REMOVE\tFirefoxPicker,WordAddIn", properties);
 
-            Assert.Equal(new[] { "CitaviShortcut_StartMenu" }, Package.Export(package, "Shortcut").Select(row => row.Split('\t')[0]));
+            Assert.Equal(new[] { "StartMenuShortcut" }, Package.Export(package, "Shortcut").Select(row => row.Split('\t')[0]));
         }
 
         [Fact]
