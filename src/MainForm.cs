@@ -9,10 +9,11 @@ namespace MSIAssistant
 	public partial class MainForm : Form
 	{
 		/// <summary>
-		/// Opened once in transacted mode and kept for the form's lifetime, so every later save
-		/// reuses this handle even if the MSI path changes.
+		/// Opened in transacted mode and kept while the MSI path stays the same; a save with
+		/// another path opens that package instead.
 		/// </summary>
 		private Database _msiDatabase;
+		private string _msiDatabasePath;
 		private Installer _installer;
 		/// <summary>
 		/// Trailing backslash is kept for the MSI Registry table; the local registry path strips it
@@ -69,11 +70,11 @@ namespace MSIAssistant
 					_installer = (Installer) installerObject;
 				}
 
-				// Only the first path is ever opened; a later call with another path still edits
-				// the first database.
-				if (_msiDatabase == null)
+				// The package is opened again only when the path differs from the one opened last.
+				if (_msiDatabase == null || path != _msiDatabasePath)
 				{
 					_msiDatabase = (Database) _installer.OpenDatabase(path, MsiOpenDatabaseMode.msiOpenDatabaseModeTransact);
+					_msiDatabasePath = path;
 
 				}
 

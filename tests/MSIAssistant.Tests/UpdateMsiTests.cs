@@ -75,6 +75,31 @@ namespace MSIAssistant.Tests
         }
 
         [Fact]
+        public void APackageChosenAfterASaveIsTheOneTheNextSaveEdits()
+        {
+            var first = Package.Build();
+            var second = Package.Build();
+
+            using (var wizard = new Wizard())
+            {
+                wizard.ChoosePackage(first);
+                wizard.GoToLastPage();
+                Modal.CloseMessageBox();
+                wizard.Click("saveButton");
+
+                wizard.Click("backButton");
+                wizard.Click("backButton");
+                wizard.ChoosePackage(second);
+                wizard.GoToLastPage();
+                Modal.CloseMessageBox();
+                wizard.Click("saveButton");
+            }
+
+            Assert.Equal("OK", Modal.Messages.Last());
+            Assert.Contains(Package.Export(second, "Property"), row => row.StartsWith("ADDLOCAL\t"));
+        }
+
+        [Fact]
         public void AFileThatIsNotAPackageGivesAnErrorMessageAndFalse()
         {
             var notAPackage = Path.GetTempFileName();
