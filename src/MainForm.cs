@@ -73,7 +73,7 @@ namespace MSIAssistant
 				// The package is opened again only when the path differs from the one opened last.
 				if (_msiDatabase == null || path != _msiDatabasePath)
 				{
-					_msiDatabase = (Database) _installer.OpenDatabase(path, MsiOpenDatabaseMode.msiOpenDatabaseModeTransact);
+					_msiDatabase = _installer.OpenDatabase(path, MsiOpenDatabaseMode.msiOpenDatabaseModeTransact);
 					_msiDatabasePath = path;
 
 				}
